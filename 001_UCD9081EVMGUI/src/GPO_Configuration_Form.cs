@@ -60,7 +60,7 @@ namespace UCD9081_EVM_GUI
                 return;
             }
 
-            Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType seqCondition = Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.NONE;
+            Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType seqCondition = Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.SEQUENCE_TYPE_NONE;
             Single seqVoltage = 0;
             Int32 seqRailId = 1;
 
@@ -68,22 +68,22 @@ namespace UCD9081_EVM_GUI
             // means Parent (V).
             if(seqNone.Checked)
             {
-                seqCondition = Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.NONE;
+                seqCondition = Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.SEQUENCE_TYPE_NONE;
             }
             else if(seqTime.Checked)
             {
-                seqCondition = Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.TIME;
+                seqCondition = Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.SEQUENCE_TYPE_TIME;
             }
             else if(seqParentReg.Checked)
             {
                 // With no parent selected, SelectedIndex is -1 and the rail id sent is 0.
                 seqRailId = seqParentRegParent.SelectedIndex + 1;
-                seqCondition = Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.PARENT_REGULATION_REACHED;
+                seqCondition = Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.SEQUENCE_TYPE_PARENT_REG;
             }
             else
             {
                 seqRailId = seqParentVParent.SelectedIndex + 1;
-                seqCondition = Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.PARENT_VOLTAGE_PERCENTAGE;
+                seqCondition = Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.SEQUENCE_TYPE_PARENT_VOLTAGE;
                 seqVoltage = (Single)seqParentVvolts.Value;
             }
 
@@ -91,11 +91,11 @@ namespace UCD9081_EVM_GUI
             // Only TIME and PARENT_REGULATION_REACHED carry a delay; the other conditions send 0
             // ms.
             Int32 time = 0;
-            if(seqCondition == Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.TIME)
+            if(seqCondition == Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.SEQUENCE_TYPE_TIME)
             {
                 time = (Int32)seqTimeMs.Value;
             }
-            else if(seqCondition == Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.PARENT_REGULATION_REACHED)
+            else if(seqCondition == Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.SEQUENCE_TYPE_PARENT_REG)
             {
                 time = (Int32)seqParentRegMs.Value;
             }
@@ -168,32 +168,32 @@ namespace UCD9081_EVM_GUI
         public void updateForm()
         {
             Boolean tempBool = false;
-            if (mSi.getPolarity(8 + mGpoNum, ref tempBool))
+            if (mSi.getPolarity(8 + mGpoNum, out tempBool))
             {
                 rActiveLow.Checked = tempBool; 
             }
-            Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType seqType = Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.NONE;
+            Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType seqType = Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.SEQUENCE_TYPE_NONE;
             Int32 seqTimeOffset = 0;
             Single seqVOffset = 0;
             Boolean resequence = false;
             Boolean enable = false;
             Int32 seqRailId = 0;
             Sequencer_Interface_Project.Sequencer_Interface_Project.FaultHandling faultHandling = Sequencer_Interface_Project.Sequencer_Interface_Project.FaultHandling.NOTHING;
-            if (mSi.getSequencingParameters(8 + mGpoNum, ref enable, ref seqType, ref seqTimeOffset, ref seqVOffset, ref resequence, ref seqRailId, ref faultHandling))
+            if (mSi.getSequencingParameters(8 + mGpoNum, out enable, out seqType, out seqTimeOffset, out seqVOffset, out resequence, out seqRailId, out faultHandling))
             {
                 rResequenceAfterShutdown.Checked = resequence;
                 // Setting Checked fires the CheckedChanged handlers, which clear the other boxes
                 // and enable the right inputs.
                 switch (seqType)
                 {
-                    case Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.NONE:
+                    case Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.SEQUENCE_TYPE_NONE:
                         seqNone.Checked = true;
                         seqNone.CheckState = CheckState.Checked;
                         seqTime.Checked = false;
                         seqParentReg.Checked = false;
                         seqParentV.Checked = false;
                         break;
-                    case Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.TIME:
+                    case Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.SEQUENCE_TYPE_TIME:
                         seqNone.Checked = false;
                         seqTime.Checked = true;
                         seqTime.CheckState = CheckState.Checked;
@@ -203,7 +203,7 @@ namespace UCD9081_EVM_GUI
                         // value outside 0 to 4000 ms.
                         seqTimeMs.Value = Convert.ToDecimal(seqTimeOffset);
                         break;
-                    case Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.PARENT_REGULATION_REACHED:
+                    case Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.SEQUENCE_TYPE_PARENT_REG:
                         seqNone.Checked = false;
                         seqTime.Checked = false;
                         seqParentReg.Checked = true;
@@ -214,7 +214,7 @@ namespace UCD9081_EVM_GUI
                         // SelectedIndex throw.
                         seqParentRegParent.SelectedIndex = seqRailId - 1;
                         break;
-                    case Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.PARENT_VOLTAGE_PERCENTAGE:
+                    case Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.SEQUENCE_TYPE_PARENT_VOLTAGE:
                         seqNone.Checked = false;
                         seqTime.Checked = false;
                         seqParentReg.Checked = false;

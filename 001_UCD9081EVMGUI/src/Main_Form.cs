@@ -315,7 +315,7 @@ namespace UCD9081_EVM_GUI
             bool I2cCommErr = false, RailErr = false, FlashErr = false, FwErr = false, PcErr = false;
 
            // Read status
-            if (mSeqIf.readStatus(ref I2cCommErr, ref RailErr, ref FlashErr, ref FwErr, ref PcErr))
+            if (mSeqIf.readStatus(out I2cCommErr, out RailErr, out FlashErr, out FwErr, out PcErr))
             {
                 if (I2cCommErr)
                     ssI2cError.BackColor = Color.Red;
@@ -378,7 +378,7 @@ namespace UCD9081_EVM_GUI
             float[] Ov_threshold;
             int Gain;
 
-            if (mSeqIf.readVoltages(ref Voltage))
+            if (mSeqIf.readVoltages(out Voltage))
             {
                 // The "#0.000" format always shows three decimals and at least one integer digit.
                 // For example, 0.5 shows as "0.500" and 12.3456 as "12.346".
@@ -461,7 +461,7 @@ namespace UCD9081_EVM_GUI
             // Read Rail Errors
             bool[] Error = new bool[8];
 
-            if (mSeqIf.readRailErrors(ref Error))
+            if (mSeqIf.readRailErrors(out Error))
             {
                 if (Error[0])
                     e1.BackColor = Color.Red;
@@ -521,7 +521,7 @@ namespace UCD9081_EVM_GUI
             int timeout = 8;
             do
             {
-                if (!mSeqIf.readErrorLog(ref elogTxt))
+                if (!mSeqIf.readErrorLog(out elogTxt))
                     break;
 
                 if (elogTxt != "No alarm pending")
@@ -1195,7 +1195,7 @@ namespace UCD9081_EVM_GUI
                 for (int j = 0; j < 6; j++)
                     Entry[j] = Log[6 * i + j];
 
-                mSeqIf.decodeErrorLog(Entry, ref txt);
+                mSeqIf.decodeErrorLog(Entry, out txt);
                 // Empty slots ("No alarm pending") and entries whose decoded text contains
                 // "undefined error" are dropped. The kept entries are prepended, so the last slot
                 // ends up on top.

@@ -1048,7 +1048,7 @@ namespace UCD9081_EVM_GUI
 
 
             System.Single pullup = 0.0f;
-            if (mSi.getPullup(mRailNum, out pullup))
+            if (mSi.getPullup(mRailNum, ref pullup))
             {
                 // NumericUpDown.Value throws ArgumentOutOfRangeException for a value outside
                 // Minimum..Maximum. Here that range is 0 to 1000.
@@ -1056,7 +1056,7 @@ namespace UCD9081_EVM_GUI
             }
 
             System.Single pulldown = 0.0f;
-            if (mSi.getPulldown(mRailNum, out pulldown))
+            if (mSi.getPulldown(mRailNum, ref pulldown))
             {
                 pd.Value = (decimal)pulldown;
             }
@@ -1093,11 +1093,11 @@ namespace UCD9081_EVM_GUI
         {
             System.Single pullup = 0.0f;
             System.Single pulldown = 0.0f;
-            if (mSi.getPullup(mRailNum, out pullup))
+            if (mSi.getPullup(mRailNum, ref pullup))
             {
                 pu.Value = System.Convert.ToDecimal(pullup);
             }
-            if (mSi.getPulldown(mRailNum, out pulldown))
+            if (mSi.getPulldown(mRailNum, ref pulldown))
             {
                 pd.Value = System.Convert.ToDecimal(pulldown);
             }
@@ -1117,7 +1117,7 @@ namespace UCD9081_EVM_GUI
 
             Int32 uvDivider = 0;
             System.Single uvThreshold = 0.0f;
-            if (mSi.getUvThreshold(mRailNum, out uvDivider, out uvThreshold))
+            if (mSi.getUvThreshold(mRailNum, ref uvDivider, ref uvThreshold))
             {
                 // rUv and rOv accept 0 to 1000. The divider outputs are kept only for the
                 // monitoring test further down.
@@ -1125,7 +1125,7 @@ namespace UCD9081_EVM_GUI
             }
             Int32 ovDivider = 0;
             System.Single ovThreshold = 0.0f;
-            if (mSi.getOvThreshold(mRailNum, out ovDivider, out ovThreshold))
+            if (mSi.getOvThreshold(mRailNum, ref ovDivider, ref ovThreshold))
             {
                 rOv.Value = System.Convert.ToDecimal(ovThreshold);
             }
