@@ -147,6 +147,37 @@ namespace UCD9081Tests
             AssertRail3(again);
         }
 
+        static int FlashWord(int address)
+        {
+            byte[] data = new byte[2];
+            PMBusTransport.Transport.i2cWrite(0x60, 0x30, 2, new[] { (byte)address, (byte)(address >> 8) });
+            PMBusTransport.Transport.i2cRead(0x60, 0x32, 2, ref data);
+            return data[0] | (data[1] << 8);
+        }
+
+        [Fact]
+        public void ProgrammedFieldsLandAtTheDevicesAddresses()
+        {
+            SI si = Bus.Device();
+            si.setUvThreshold(8, 1.65F);
+            si.setSequencingParameters(3, true, SI.SequenceType.SEQUENCE_TYPE_PARENT_REG, 100, 0, true, 2, SI.FaultHandling.FAULT_HANDLING_SHUTDOWN);
+            si.setDependencies(2, new[] { false, false, false, false, false, false, false, false, true, false, false, false });
+            si.setUserData("AB");
+            si.updateConfiguration(false);
+
+            // UV thresholds are stored rail 8 first; rail 8's divider is 2:2
+            Assert.Equal(256, FlashWord(0xE110));
+            Assert.Equal(0xD2, FlashWord(0xE082) & 0xFF);
+            Assert.Equal(0x42, FlashWord(0xE08E) & 0xFF);
+            Assert.Equal(0x2000 | 100, FlashWord(0xE09C));
+            Assert.Equal(0x0100, FlashWord(0xE102));
+            Assert.Equal(0x4241, FlashWord(0x1080));
+            int sum = 0;
+            for (int address = 0xE000; address < 0xE200; address += 2)
+                sum += FlashWord(address);
+            Assert.Equal(0xFFFF, sum & 0xFFFF);
+        }
+
         [Fact]
         public void ParFileRestoresImagesAndResistors()
         {
