@@ -1310,7 +1310,7 @@ namespace UCD9081_EVM_GUI
             // openFile
             // 
             this.openFile.FileName = "*.par";
-            this.openFile.Filter = "Params files|*.pms|All Files|*.*";
+            this.openFile.Filter = "Parameter Files (*.par)|*.par|Hex Files (*.hex)|*.hex|All Files (*.*)|*.*";
             this.openFile.RestoreDirectory = true;
             this.openFile.Title = "Open Parameter File";
             this.openFile.FileOk += new System.ComponentModel.CancelEventHandler(this.openFile_FileOk);

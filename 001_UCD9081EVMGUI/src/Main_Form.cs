@@ -739,7 +739,11 @@ namespace UCD9081_EVM_GUI
 
         private void UpdateButton_Click(object sender, EventArgs e)
         {
-            updateConfiguration();
+            if (!updateConfiguration())
+            {
+                MessageBox.Show("Error updating device configuration", "UCD9081 EVM", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             if (sequenceAfterUpdateToolStripMenuItem.Checked)
                 if (!mSeqIf.resequenceDevice())
                     MessageBox.Show("Error resequencing device", "UCD9081 EVM", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -981,10 +985,11 @@ namespace UCD9081_EVM_GUI
         /// <summary>
         /// The Enabled state of the address menu items, set by the last discovery, decides which
         /// addresses are sequenced. Results of setI2cAddress and resequenceDevice are not checked
-        /// here.
+        /// here. The selected address is set again at the end.
         /// </summary>
         private void SequenceAllButton_Click(object sender, EventArgs e)
         {
+            byte address = mSeqIf.getI2cAddress();
             if (x60ToolStripMenuItem.Enabled)
             {
                 mSeqIf.setI2cAddress(0x60);
@@ -1062,11 +1067,10 @@ namespace UCD9081_EVM_GUI
             }
             if (x6FToolStripMenuItem.Enabled)
             {
-                // setI2cAddress is last called with the highest enabled address, not with the
-                // checked one.
                 mSeqIf.setI2cAddress(0x6F);
                 mSeqIf.resequenceDevice();
             }
+            mSeqIf.setI2cAddress(address);
 
             elog.Clear();
         }

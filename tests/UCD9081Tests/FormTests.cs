@@ -1,5 +1,8 @@
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using TIDP.PMBus;
 using UCD9081_EVM_GUI;
 using Xunit;
 using SI = Sequencer_Interface_Project.Sequencer_Interface_Project;
@@ -83,6 +86,41 @@ namespace UCD9081Tests
 
             form.Close();
             Assert.Null(Bus.Field<Form>(main, "UserDataForm"));
+        }
+
+        [Fact]
+        public void UpdateThatFailsIsReportedAndNotResequenced()
+        {
+            Main_Form main = Start();
+            // the selected device at 0x60 is gone from the bus
+            Bus.UseLines("61 27 23 01");
+            int shown = 0;
+            Timer closer = new Timer { Interval = 50 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form box in new List<Form>(Application.OpenForms.Cast<Form>()))
+                    if (box.Modal) { shown++; box.Close(); }
+            };
+            closer.Start();
+            Bus.Field<Button>(main, "UpdateButton").PerformClick();
+            closer.Stop();
+
+            PMBusTransport.StatsBlock stats = new PMBusTransport.StatsBlock();
+            PMBusTransport.Transport.getStatistics(ref stats);
+            // one message, and no resequence write after the failed flash unlock
+            Assert.Equal(1, shown);
+            Assert.Equal(1, stats.numI2cWrite);
+        }
+
+        [Fact]
+        public void SequenceAllKeepsTheSelectedDevice()
+        {
+            Bus.UseLines("60 27 23 01", "61 27 23 01");
+            Main_Form main = new Main_Form();
+            main.Show();
+            Assert.True(Bus.Field<ToolStripMenuItem>(main, "x61ToolStripMenuItem").Enabled);
+            Bus.Field<Button>(main, "SequenceAllButton").PerformClick();
+            Assert.Equal(0x60, Bus.Field<SI>(main, "mSeqIf").getI2cAddress());
         }
 
         [Fact]
