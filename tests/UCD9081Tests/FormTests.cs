@@ -1,8 +1,6 @@
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using TIDP.PMBus;
 using UCD9081_EVM_GUI;
 using Xunit;
 using SI = Sequencer_Interface_Project.Sequencer_Interface_Project;
@@ -98,18 +96,17 @@ namespace UCD9081Tests
             Timer closer = new Timer { Interval = 50 };
             closer.Tick += (s, e) =>
             {
-                foreach (Form box in new List<Form>(Application.OpenForms.Cast<Form>()))
+                foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
                     if (box.Modal) { shown++; box.Close(); }
             };
             closer.Start();
             Bus.Field<Button>(main, "UpdateButton").PerformClick();
             closer.Stop();
 
-            PMBusTransport.StatsBlock stats = new PMBusTransport.StatsBlock();
-            PMBusTransport.Transport.getStatistics(ref stats);
+            Refresh(main);
             // one message, and no resequence write after the failed flash unlock
             Assert.Equal(1, shown);
-            Assert.Equal(1, stats.numI2cWrite);
+            Assert.Equal("1", Bus.Field<Label>(main, "statI2cWrite").Text);
         }
 
         [Fact]
