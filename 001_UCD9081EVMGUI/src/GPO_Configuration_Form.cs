@@ -88,7 +88,7 @@ namespace UCD9081_EVM_GUI
             }
 
             Sequencer_Interface_Project.Sequencer_Interface_Project.FaultHandling fault = Sequencer_Interface_Project.Sequencer_Interface_Project.FaultHandling.NOTHING;
-            // Only TIME and PARENT_REGULATION_REACHED carry a delay; the other conditions send 0
+            // Only TIME and PARENT_REG carry a delay; the other conditions send 0
             // ms.
             Int32 time = 0;
             if(seqCondition == Sequencer_Interface_Project.Sequencer_Interface_Project.SequenceType.SEQUENCE_TYPE_TIME)
